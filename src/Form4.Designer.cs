@@ -43,6 +43,8 @@ namespace DaltaBex
             dataGridViewTextBoxColumn1 = new DataGridViewTextBoxColumn();
             dataGridViewTextBoxColumn2 = new DataGridViewTextBoxColumn();
             dataGridViewTextBoxColumn3 = new DataGridViewTextBoxColumn();
+            информация_о_клиентеBindingNavigator = new BindingNavigator(информация_о_клиентеBindingSource);
+            информация_о_клиентеBindingNavigatorSaveItem = new ToolStripButton();
             фИО_клиентаLabel = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)belvifen_pynkt_obmena_valytiDataSet).BeginInit();
             ((System.ComponentModel.ISupportInitialize)информация_о_клиентеBindingSource).BeginInit();
@@ -102,6 +104,7 @@ namespace DaltaBex
             // 
             // информация_о_клиентеDataGridView
             // 
+            информация_о_клиентеDataGridView.AllowUserToAddRows = false;
             информация_о_клиентеDataGridView.AutoGenerateColumns = false;
             информация_о_клиентеDataGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             информация_о_клиентеDataGridView.Columns.AddRange(new DataGridViewColumn[] { dataGridViewTextBoxColumn1, dataGridViewTextBoxColumn2, dataGridViewTextBoxColumn3 });
@@ -130,6 +133,17 @@ namespace DaltaBex
             dataGridViewTextBoxColumn3.HeaderText = "номер_паспорта";
             dataGridViewTextBoxColumn3.Name = "dataGridViewTextBoxColumn3";
             // 
+            // информация_о_клиентеBindingNavigator
+            // 
+            информация_о_клиентеBindingNavigator.Items.Add(информация_о_клиентеBindingNavigatorSaveItem);
+            информация_о_клиентеBindingNavigator.Name = "информация_о_клиентеBindingNavigator";
+            // 
+            // информация_о_клиентеBindingNavigatorSaveItem
+            // 
+            информация_о_клиентеBindingNavigatorSaveItem.Name = "информация_о_клиентеBindingNavigatorSaveItem";
+            информация_о_клиентеBindingNavigatorSaveItem.Text = "Сохранить данные";
+            информация_о_клиентеBindingNavigatorSaveItem.Click += информация_о_клиентеBindingNavigatorSaveItem_Click;
+            // 
             // Form4
             // 
             AutoScaleDimensions = new SizeF(6F, 13F);
@@ -139,6 +153,7 @@ namespace DaltaBex
             Controls.Add(фИО_клиентаLabel);
             Controls.Add(фИО_клиентаTextBox);
             Controls.Add(label1);
+            Controls.Add(информация_о_клиентеBindingNavigator);
             FormBorderStyle = FormBorderStyle.Fixed3D;
             Name = "Form4";
             Text = "Инфорация о клиенте";
@@ -163,5 +178,7 @@ namespace DaltaBex
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
+        private System.Windows.Forms.BindingNavigator информация_о_клиентеBindingNavigator;
+        private System.Windows.Forms.ToolStripButton информация_о_клиентеBindingNavigatorSaveItem;
     }
 }
